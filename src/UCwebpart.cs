@@ -34,7 +34,7 @@ namespace UserControl_WebPart
                 }
                 catch (Exception ex)
                 {
-                    this.error += ex.ToString();
+                    this.error += ex.Message;
                     // Returning here still leaves error non-empty, so RenderContents prints the
                     // exception instead of the panel.
                     return;
@@ -70,8 +70,8 @@ namespace UserControl_WebPart
             finally
             {
                 // Runs in finally so errors from loading and from rendering are both written out
-                // as plain text.
-                if (this.error.Length > 0 ) writer.WriteLine(this.error);
+                // as HTML-encoded text.
+                if (this.error.Length > 0 ) writer.WriteLine(HttpUtility.HtmlEncode(this.error));
             }
         }
     }
