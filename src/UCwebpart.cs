@@ -23,14 +23,14 @@ namespace UserControl_WebPart
             try
             {
                 // Maps the root path "/" to a physical folder on the server.
-                string webPartPathCSOM = this.Page.Request.MapPath(this.Pathofusercontrol);
+                string physicalPath = this.Page.Request.MapPath(this.Pathofusercontrol);
                 string[] test = null;
 
                 try
                 {
                     // Reading the folder first means that, if access is denied, the exception text
                     // is kept and the panel is never loaded.
-                    test = System.IO.Directory.GetFiles(webPartPathCSOM); //To ensure there is no error if WP is not signed
+                    test = System.IO.Directory.GetFiles(physicalPath); //To ensure there is no error if WP is not signed
                 }
                 catch (Exception ex)
                 {
