@@ -24,13 +24,12 @@ namespace UserControl_WebPart
             {
                 // Maps the root path "/" to a physical folder on the server.
                 string physicalPath = this.Page.Request.MapPath(this.Pathofusercontrol);
-                string[] test = null;
 
                 try
                 {
                     // Reading the folder first means that, if access is denied, the exception text
                     // is kept and the panel is never loaded.
-                    test = System.IO.Directory.GetFiles(physicalPath); //To ensure there is no error if WP is not signed
+                    System.IO.Directory.GetFiles(physicalPath); //To ensure there is no error if WP is not signed
                 }
                 catch (Exception ex)
                 {
