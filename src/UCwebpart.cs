@@ -46,7 +46,7 @@ namespace UserControl_WebPart
             }
             catch (Exception ex)
             {
-                this.error += "CreateChildControls_Exception 2: " + ex.Message + " - Path is" + this.Pathofusercontrol.ToString() + "--End";
+                this.error += "CreateChildControls_Exception 2: " + ex.Message + " - Path is" + this.Pathofusercontrol + "--End";
             }
 
             base.CreateChildControls();
